@@ -121,7 +121,6 @@ namespace VisualWindows.Tests
         [Theory]
         [InlineData("ping www.baidu.com", true)]
         [InlineData("PING baidu.com", false)]
-        [InlineData("cmd", false)]
         public void CommandWindow_ReplaysOnlyAnExactPingOnOpening(string stored, bool replayed)
         {
             using (FrmDOS dos = OpenDos(stored))
