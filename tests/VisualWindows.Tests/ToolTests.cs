@@ -13,12 +13,13 @@ namespace VisualWindows.Tests
         readonly string marker = Path.Combine(NewFolder(), "started");
 
         /// <summary>
-        /// Puts a tool beside the exe that records its own file name when it runs.
+        /// Puts a tool beside the exe that records its own file name when it runs, whole: it writes
+        /// the name to a temporary file and renames that to the marker.
         /// </summary>
         string Tool(string name)
         {
             string path = Path.Combine(Application.StartupPath, name + ".sh");
-            File.WriteAllText(path, "#!/bin/sh\nbasename \"$0\" > '" + marker + "'\n");
+            File.WriteAllText(path, "#!/bin/sh\nbasename \"$0\" > '" + marker + ".tmp' && mv '" + marker + ".tmp' '" + marker + "'\n");
             Process.Start("chmod", "+x '" + path + "'").WaitForExit();
             return path;
         }
