@@ -525,6 +525,7 @@ namespace VisualWindows
         {
             FrmRun frmRun1 = new FrmRun();
             frmRun1.ShowDialog();
+            frmRun1.Dispose();
         }
 
 		private void FrmTable_Activated(object sender, EventArgs e)

@@ -70,6 +70,25 @@ namespace VisualWindows.Tests
         }
 
         [Fact]
+        public void RunDialog_FromTheStartMenuIsDisposedWhenClosed()
+        {
+            FrmRun shown = null;
+            EventHandler close = null;
+            close = (sender, e) =>
+            {
+                shown = Application.OpenForms.OfType<FrmRun>().SingleOrDefault();
+                if (shown == null)
+                    return;
+                Application.Idle -= close;
+                shown.Close();
+            };
+            Application.Idle += close;
+            using (FrmTable desktop = new FrmTable())
+                Call(desktop, "toolStripMenuItem4_Click", desktop, EventArgs.Empty);
+            Assert.True(shown.IsDisposed);
+        }
+
+        [Fact]
         public void RunDialog_EmptyTextStaysOpen()
         {
             using (FrmRun run = RunDialog("   "))
